@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Bozhai.Controls.RichTextBoxLines;
 using Bozhai.Controls.RichTextScroller;
 using System.Collections;
 
