@@ -294,9 +294,9 @@ namespace HR.Win.WorkDay.Documents
         private void LoadTools()
         {
             System.Windows.Forms.ToolStripMenuItem toolstrip;
-            // Each *.Exe file in the Tools folder becomes a menu item. ExeTool rebuilds the path
-            // from the item text plus ".exe".
-            System.IO.FileInfo[] files = new System.IO.DirectoryInfo(Application.StartupPath + "\\System\\Tools").GetFiles("*.Exe");
+            // Each *.exe file in the Tools folder becomes a menu item. ExeTool rebuilds the path
+            // from the item text plus the same ".exe".
+            System.IO.FileInfo[] files = new System.IO.DirectoryInfo(Application.StartupPath + "\\System\\Tools").GetFiles("*.exe");
             foreach (System.IO.FileInfo file in files)
             {
                 toolstrip = new ToolStripMenuItem(file.Name.Replace(file.Extension, ""));
@@ -618,7 +618,8 @@ namespace HR.Win.WorkDay.Documents
         private void 除此之外都关闭ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             RichTextBox rt;
-            foreach (TabPage tab in tabControl1.TabPages)
+            // A copy is enumerated, because pages are removed inside the loop.
+            foreach (TabPage tab in new ArrayList(tabControl1.TabPages))
             {
                 if (tab != tabControl1.SelectedTab)
                 {
@@ -1740,9 +1741,8 @@ namespace HR.Win.WorkDay.Documents
                         fd.ShowDialog();
                         if (fd.ISTrue)
                         {
-                            // The new path swaps the node text inside the full path. Replace
-                            // changes every occurrence of that text, not only the last segment.
-                            string NewDir = treeView1.SelectedNode.Tag.ToString().Replace(treeView1.SelectedNode.Text, fd.textFileName.Text);
+                            // The new path swaps only the last segment of the full path.
+                            string NewDir = treeView1.SelectedNode.Tag.ToString().Substring(0, treeView1.SelectedNode.Tag.ToString().LastIndexOf("\\") + 1) + fd.textFileName.Text;
                             // Children keep their old paths in their Tags, so the whole tree is
                             // rebuilt and the renamed folder is selected again.
                             System.IO.Directory.Move(treeView1.SelectedNode.Tag.ToString(), NewDir);
@@ -1771,13 +1771,13 @@ namespace HR.Win.WorkDay.Documents
                         {
                             // A read-only file is made writable so the move can proceed.
                             System.IO.File.SetAttributes(treeView1.SelectedNode.Tag.ToString(), System.IO.FileAttributes.Normal);
-                            // The node text has no ".rtf", so only the base name is swapped and
-                            // the extension stays.
-                            System.IO.File.Move(treeView1.SelectedNode.Tag.ToString(), treeView1.SelectedNode.Tag.ToString().Replace(treeView1.SelectedNode.Text, fd.textFileName.Text));
+                            // Only the last segment is swapped, and the extension stays.
+                            string NewFile = treeView1.SelectedNode.Tag.ToString().Substring(0, treeView1.SelectedNode.Tag.ToString().LastIndexOf("\\") + 1) + fd.textFileName.Text + ".rtf";
+                            System.IO.File.Move(treeView1.SelectedNode.Tag.ToString(), NewFile);
 
                             // The node's Tag and Text are updated in place. The tree is not
                             // rebuilt for a file rename.
-                            treeView1.SelectedNode.Tag = treeView1.SelectedNode.Tag.ToString().Replace(treeView1.SelectedNode.Text, fd.textFileName.Text);
+                            treeView1.SelectedNode.Tag = NewFile;
                             treeView1.SelectedNode.Text = fd.textFileName.Text;
 
                             tabControl1.TabPages.Remove(tabControl1.SelectedTab);  
@@ -1920,8 +1920,7 @@ namespace HR.Win.WorkDay.Documents
                     IsOpen = true;
                     tabControl1.SelectedTab = tab;
                     rt = HRCls.GetRichTextBox(tab);
-                    // The start offset is converted with ToInt16. An offset above 32767 throws.
-                    rt.SelectionStart = Convert.ToInt16(Start);
+                    rt.SelectionStart = Convert.ToInt32(Start);
                     // The selection length is the length of the matched text.
                     rt.SelectionLength = SelectStr.Length;
                 }
@@ -1939,6 +1938,8 @@ namespace HR.Win.WorkDay.Documents
                 HRCls.AddRichTextBoxToPage(tab, FilePath, 自动换行ToolStripMenuItem.Checked, contextMenuStrip2);
                 tabControl1.SelectedTab = tab;
                 this.Text = tab.Text + "-［HR华软文档管理系统］";
+                // Now that it is open, the match is selected in it as in an open one.
+                FindOpenPage(FilePath, Start, SelectStr);
             }
         }
 

@@ -1,0 +1,266 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace HR.Win.WorkDay.Documents.Tests
+{
+    /// <summary>
+    /// Starts Form_Main from a clean 资料管理 and a known System.xml and drives it as a user does:
+    /// menu items and buttons are clicked, and dialogs and message boxes are answered from a timer.
+    /// </summary>
+    public sealed class App : IDisposable
+    {
+        public static readonly string Dir = Application.StartupPath;
+        public static readonly string Root = Path.Combine(Dir, "资料管理");
+        public static readonly string SetFile = Path.Combine(Dir, "System", "Config", "System.xml");
+        // The recording stand-in for the desktop's opener writes what it was given here.
+        public static readonly string Opened = Path.Combine(Dir, "opened.log");
+
+        public Form_Main Form;
+        public readonly List<string> Messages = new List<string>();
+        readonly Queue<KeyValuePair<string, Action<Form>>> answers = new Queue<KeyValuePair<string, Action<Form>>>();
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+
+        static App()
+        {
+            string bin = Path.Combine(Dir, "opener");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + Opened + "'\n");
+            Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+        }
+
+        /// <summary>Starts the program from what Clean and the test have left in its folder.</summary>
+        public App()
+        {
+            timer.Interval = 50;
+            timer.Tick += Answer;
+            timer.Start();
+            Start();
+        }
+
+        /// <summary>Empties 资料管理 and writes a known System.xml, with "Column=Value" settings.</summary>
+        public static void Clean(params string[] settings)
+        {
+            if (Directory.Exists(Root)) Directory.Delete(Root, true);
+            Directory.CreateDirectory(Root);
+            File.Delete(Opened);
+            foreach (string f in Directory.GetFiles(Path.Combine(Dir, "System"), "*", SearchOption.AllDirectories))
+                if (!new[] { "Default.HR", "CSharp.xml", "System.xml", ".gitkeep" }.Contains(Path.GetFileName(f))) File.Delete(f);
+            File.WriteAllText(SetFile, "<System><Set><AutoLine>True</AutoLine><AgoOpen /><SecondChar>10</SecondChar>"
+                + "<DefaultFont>宋体,10</DefaultFont><Skin /><SaveAgo>True</SaveAgo><AgoList /><MaxFile>10</MaxFile>"
+                + "<UpdateUrl /></Set></System>");
+            Settings(settings);
+        }
+
+        public static void Settings(params string[] settings)
+        {
+            DataSet ds = new DataSet();
+            ds.ReadXml(SetFile);
+            foreach (string s in settings)
+                ds.Tables[0].Rows[0][s.Substring(0, s.IndexOf('='))] = s.Substring(s.IndexOf('=') + 1);
+            ds.WriteXml(SetFile);
+        }
+
+        public static string Setting(string column)
+        {
+            DataSet ds = new DataSet();
+            ds.ReadXml(SetFile);
+            return ds.Tables[0].Rows[0][column].ToString();
+        }
+
+        public void Start()
+        {
+            Form = new Form_Main();
+            Form.Show();
+            Pump();
+        }
+
+        /// <summary>Closes the window as a user does, and starts the program again.</summary>
+        public void Restart()
+        {
+            Form.Close();
+            Pump();
+            Start();
+        }
+
+        public void Dispose()
+        {
+            if (!Form.IsDisposed) Form.Close();
+            Pump();
+            timer.Dispose();
+        }
+
+        public static void Pump(int times = 5)
+        {
+            for (int i = 0; i < times; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Path as Form_Main builds it: the program folder's 资料管理 joined with "\\".</summary>
+        public static string Tag(string relative)
+        {
+            return Dir + "\\资料管理" + (relative == "" ? "" : "\\" + relative.Replace("/", "\\"));
+        }
+
+        public static string Doc(string relative, string text)
+        {
+            string path = Path.Combine(Root, relative);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            using (RichTextBox rt = new RichTextBox())
+            {
+                rt.Text = text;
+                rt.SaveFile(path, RichTextBoxStreamType.RichText);
+            }
+            return path;
+        }
+
+        public static string Read(string path)
+        {
+            using (RichTextBox rt = new RichTextBox())
+            {
+                rt.LoadFile(path, RichTextBoxStreamType.RichText);
+                return rt.Text;
+            }
+        }
+
+        public T Get<T>(string field)
+        {
+            return (T)typeof(Form_Main).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form);
+        }
+
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public TreeView Tree { get { return Get<TreeView>("treeView1"); } }
+        public TabControl Tabs { get { return Get<TabControl>("tabControl1"); } }
+        public RichTextBox Box { get { return HRCls.GetRichTextBox(Tabs.SelectedTab); } }
+        public string[] TabTexts { get { return Tabs.TabPages.Cast<TabPage>().Select(t => t.Text).ToArray(); } }
+
+        public ToolStripMenuItem Menu(string field)
+        {
+            return Get<ToolStripMenuItem>(field);
+        }
+
+        public string[] Items(string menuField)
+        {
+            return Menu(menuField).DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).ToArray();
+        }
+
+        /// <summary>Clicks a menu item, or a toolbar button through the toolbar's own dispatch.</summary>
+        public void Click(string field)
+        {
+            ToolStripItem item = Get<ToolStripItem>(field);
+            if (item.Owner == Get<ToolStrip>("ToolStrip1"))
+            {
+                Assert.True(item.Enabled, field + " is disabled");
+                typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(item.Owner, new object[] { new ToolStripItemClickedEventArgs(item) });
+            }
+            else
+            {
+                item.PerformClick();
+            }
+            Pump();
+        }
+
+        public static void Raise(Control control, string onEvent)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            Pump();
+        }
+
+        public TreeNode Node(string relative)
+        {
+            return Find(Tree.Nodes, Tag(relative));
+        }
+
+        static TreeNode Find(TreeNodeCollection nodes, string tag)
+        {
+            foreach (TreeNode n in nodes)
+            {
+                TreeNode found = n.Tag.ToString() == tag ? n : Find(n.Nodes, tag);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        /// <summary>Clicks a node of the file tree.</summary>
+        public void Select(string relative)
+        {
+            TreeNode node = Node(relative);
+            Assert.NotNull(node);
+            Tree.SelectedNode = node;
+            Raise(Tree, "OnClick");
+        }
+
+        /// <summary>The next form of type T that opens is handed to answer.</summary>
+        public void Answer<T>(Action<T> answer) where T : Form
+        {
+            answers.Enqueue(new KeyValuePair<string, Action<Form>>(typeof(T).Name, f => answer((T)f)));
+        }
+
+        /// <summary>The next message box is answered with the button of that result.</summary>
+        public void Reply(DialogResult result)
+        {
+            answers.Enqueue(new KeyValuePair<string, Action<Form>>("MessageBoxForm", f => Press(f, result)));
+        }
+
+        /// <summary>The next Form_Dialog gets this name and 确定.</summary>
+        public void Name(string name)
+        {
+            Answer<Form_Dialog>(d => { d.textFileName.Text = name; Get<Button>(d, "button1").PerformClick(); });
+        }
+
+        /// <summary>The next common dialog (file, font, colour) is set by choose and closed with OK.</summary>
+        public void Choose<T>(Action<T> choose) where T : CommonDialog
+        {
+            answers.Enqueue(new KeyValuePair<string, Action<Form>>("DialogForm", f =>
+            {
+                choose(Get<T>(f, "owner"));
+                f.DialogResult = DialogResult.OK;
+            }));
+        }
+
+        void Press(Form box, DialogResult result)
+        {
+            Messages.Add(Get<string>(box, "msgbox_text"));
+            Get<Button[]>(box, "buttons").First(b => b != null && b.DialogResult == result).PerformClick();
+        }
+
+        void Answer(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f == Form || !f.Visible) continue;
+                string type = f.GetType().Name;
+                if (answers.Count > 0 && answers.Peek().Key == type)
+                {
+                    answers.Dequeue().Value(f);
+                    return;
+                }
+                if (type == "MessageBoxForm")
+                {
+                    // A message box that no test step waits for is recorded and closed with its
+                    // last button: OK, or No.
+                    Press(f, Get<Button[]>(f, "buttons").Last(b => b != null).DialogResult);
+                    return;
+                }
+            }
+        }
+    }
+}
