@@ -1363,6 +1363,9 @@ namespace HR.Win.WorkDay.Documents
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(459, 420);
             this.tabControl1.TabIndex = 0;
+            // Under Mono a tab control that can take the focus is entered, and fails, when the
+            // focused last page is removed.
+            this.tabControl1.TabStop = false;
             this.tabControl1.DoubleClick += new System.EventHandler(this.tabControl1_DoubleClick);
             this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             // 

@@ -689,8 +689,9 @@ namespace HR.Win.WorkDay.Documents
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // SelectedTab is null while the tab control has no pages. In that case nothing is
-            // updated.
-            if (tabControl1.SelectedTab != null)
+            // updated. Under Mono adding the first page selects it before its box is added, so a
+            // page without its box is skipped too.
+            if (tabControl1.SelectedTab != null && HRCls.GetRichTextBox(tabControl1.SelectedTab) != null)
             {
                 this.Text = tabControl1.SelectedTab.Text + "-［HR华软文档管理系统］";
                 // Focus moves to the editor, so the keyboard shortcuts act on the newly shown

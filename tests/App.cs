@@ -22,29 +22,17 @@ namespace HR.Win.WorkDay.Documents.Tests
         public static readonly string Dir = Application.StartupPath;
         public static readonly string Root = Path.Combine(Dir, "资料管理");
         public static readonly string SetFile = Path.Combine(Dir, "System", "Config", "System.xml");
-        // The recording stand-in for the desktop's opener writes what it was given here.
-        public static readonly string Opened = Path.Combine(Dir, "opened.log");
 
         public Form_Main Form;
         public readonly List<string> Messages = new List<string>();
         readonly Queue<KeyValuePair<string, Action<Form>>> answers = new Queue<KeyValuePair<string, Action<Form>>>();
-        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-
-        static App()
-        {
-            string bin = Path.Combine(Dir, "opener");
-            Directory.CreateDirectory(bin);
-            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + Opened + "'\n");
-            Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
-        }
+        readonly HashSet<Form> handled = new HashSet<Form>();
+        System.Windows.Forms.Timer timer;
 
         /// <summary>Starts the program from what Clean and the test have left in its folder.</summary>
         public App()
         {
-            timer.Interval = 50;
-            timer.Tick += Answer;
-            timer.Start();
+            Watch();
             Start();
         }
 
@@ -53,7 +41,6 @@ namespace HR.Win.WorkDay.Documents.Tests
         {
             if (Directory.Exists(Root)) Directory.Delete(Root, true);
             Directory.CreateDirectory(Root);
-            File.Delete(Opened);
             foreach (string f in Directory.GetFiles(Path.Combine(Dir, "System"), "*", SearchOption.AllDirectories))
                 if (!new[] { "Default.HR", "CSharp.xml", "System.xml", ".gitkeep" }.Contains(Path.GetFileName(f))) File.Delete(f);
             File.WriteAllText(SetFile, "<System><Set><AutoLine>True</AutoLine><AgoOpen /><SecondChar>10</SecondChar>"
@@ -236,30 +223,49 @@ namespace HR.Win.WorkDay.Documents.Tests
             }));
         }
 
+        void Watch()
+        {
+            timer = new System.Windows.Forms.Timer();
+            timer.Interval = 50;
+            timer.Tick += Answer;
+            timer.Start();
+        }
+
         void Press(Form box, DialogResult result)
         {
             Messages.Add(Get<string>(box, "msgbox_text"));
-            Get<Button[]>(box, "buttons").First(b => b != null && b.DialogResult == result).PerformClick();
+            box.GetType().GetMethod((result == DialogResult.OK ? "Ok" : result.ToString()) + "Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(box, new object[] { null, EventArgs.Empty });
         }
 
         void Answer(object sender, EventArgs e)
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (f == Form || !f.Visible) continue;
+                if (f == Form || !f.Visible || !handled.Add(f)) continue;
                 string type = f.GetType().Name;
+                Action<Form> act = null;
                 if (answers.Count > 0 && answers.Peek().Key == type)
                 {
-                    answers.Dequeue().Value(f);
-                    return;
+                    act = answers.Dequeue().Value;
                 }
-                if (type == "MessageBoxForm")
+                else if (type == "MessageBoxForm")
                 {
-                    // A message box that no test step waits for is recorded and closed with its
-                    // last button: OK, or No.
-                    Press(f, Get<Button[]>(f, "buttons").Last(b => b != null).DialogResult);
-                    return;
+                    // A message box that no test step waits for is recorded and closed with OK,
+                    // or with No.
+                    act = box => Press(box, Get<MessageBoxButtons>(box, "msgbox_buttons") == MessageBoxButtons.OK ? DialogResult.OK : DialogResult.No);
                 }
+                else
+                {
+                    handled.Remove(f);
+                    continue;
+                }
+                // A timer does not tick again while its handler runs, so a fresh one answers
+                // what this answer opens.
+                ((System.Windows.Forms.Timer)sender).Dispose();
+                Watch();
+                act(f);
+                return;
             }
         }
     }
