@@ -45,15 +45,16 @@ namespace HR.Win.WorkDay.Documents
         }
 
         /// <summary>
-        /// 从选定文本之后查找，找到则选中
+        /// 从 start 起查找，找到则选中
         /// </summary>
         private int FindFrom(int start)
         {
-            if (start >= RT.TextLength)
+            int index = start < RT.TextLength ? RT.Find(textFind.Text, start, RichTextBoxFinds.None) : -1;
+            if (index > -1)
             {
-                return -1;
+                RT.Select(index, textFind.Text.Length);
             }
-            return RT.Find(textFind.Text, start, RichTextBoxFinds.None);
+            return index;
         }
 
         /// <summary>

@@ -618,10 +618,12 @@ namespace HR.Win.WorkDay.Documents
         private void 除此之外都关闭ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             RichTextBox rt;
-            // A copy is enumerated, because pages are removed inside the loop.
+            // A copy is enumerated, because pages are removed inside the loop. The current page is
+            // kept aside, since under Mono removing a page before it moves the selection.
+            TabPage current = tabControl1.SelectedTab;
             foreach (TabPage tab in new ArrayList(tabControl1.TabPages))
             {
-                if (tab != tabControl1.SelectedTab)
+                if (tab != current)
                 {
                     foreach (Control con in tab.Controls)
                     {

@@ -29,6 +29,13 @@ namespace HR.Win.WorkDay.Documents.Tests
         readonly HashSet<Form> handled = new HashSet<Form>();
         System.Windows.Forms.Timer timer;
 
+        static App()
+        {
+            // Mono aborts at exit when a pool thread of the runner is still initialising the timer
+            // classes then, so they are initialised first.
+            System.Threading.Tasks.Task.Delay(1).Wait();
+        }
+
         /// <summary>Starts the program from what Clean and the test have left in its folder.</summary>
         public App()
         {
@@ -130,7 +137,9 @@ namespace HR.Win.WorkDay.Documents.Tests
 
         public static T Get<T>(object owner, string field)
         {
-            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+            Type type = owner.GetType();
+            while (type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) == null) type = type.BaseType;
+            return (T)type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
         public TreeView Tree { get { return Get<TreeView>("treeView1"); } }
@@ -167,7 +176,7 @@ namespace HR.Win.WorkDay.Documents.Tests
 
         public static void Raise(Control control, string onEvent)
         {
-            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
             Pump();
         }
 
@@ -219,7 +228,7 @@ namespace HR.Win.WorkDay.Documents.Tests
             answers.Enqueue(new KeyValuePair<string, Action<Form>>("DialogForm", f =>
             {
                 choose(Get<T>(f, "owner"));
-                f.DialogResult = DialogResult.OK;
+                if (f.Visible) f.DialogResult = DialogResult.OK;
             }));
         }
 
