@@ -1181,7 +1181,7 @@ namespace HR.Win.WorkDay.Documents
         /// </summary>
         private void 作者主页ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.author-homepage.example");
+            HRCls.StartShell("http://www.author-homepage.example");
         }
 
         /// <summary>
@@ -1189,7 +1189,7 @@ namespace HR.Win.WorkDay.Documents
         /// </summary>
         private void 一网打尽下载吧ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.xzbwww.com");
+            HRCls.StartShell("http://www.xzbwww.com");
         }
 
         /// <summary>
@@ -1804,7 +1804,7 @@ namespace HR.Win.WorkDay.Documents
         {
             // The shell opens the selected node's path with whatever program is associated with
             // it.
-            System.Diagnostics.Process.Start(treeView1.SelectedNode.Tag.ToString());
+            HRCls.StartShell(treeView1.SelectedNode.Tag.ToString());
         }
 
 
@@ -1817,7 +1817,7 @@ namespace HR.Win.WorkDay.Documents
             // nothing on double-click.
             if (treeView1.SelectedNode.Tag.ToString().IndexOf(".rtf") > 0)
             {
-                System.Diagnostics.Process.Start(treeView1.SelectedNode.Tag.ToString());
+                HRCls.StartShell(treeView1.SelectedNode.Tag.ToString());
 
             }
         }

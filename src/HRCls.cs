@@ -171,12 +171,28 @@ namespace HR.Win.WorkDay.Documents
                     MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    System.Diagnostics.Process.Start(ds.Tables[0].Rows[0]["Url"].ToString());
+                    StartShell(ds.Tables[0].Rows[0]["Url"].ToString());
                 }
             }
             catch (Exception error)
             {
                 MessageBox.Show("在线升级失败：" + error.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// 用系统关联的程序打开文件或网址
+        /// </summary>
+        public static void StartShell(string path)
+        {
+            // Mono's shell execute never reaches xdg-open on Linux, so it is called by name there.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                System.Diagnostics.Process.Start("xdg-open", "\"" + path.Replace('\\', '/') + "\"");
+            }
+            else
+            {
+                System.Diagnostics.Process.Start(path);
             }
         }
     }

@@ -121,6 +121,21 @@ namespace HR.Win.WorkDay.Documents.Tests
             return path;
         }
 
+        /// <summary>Runs open with a recording xdg-open first on PATH and returns the paths it got.</summary>
+        public static string[] Opened(int count, Action open)
+        {
+            string bin = Path.Combine(Dir, "opener"), record = Path.Combine(bin, "opened.txt");
+            Directory.CreateDirectory(bin);
+            File.Delete(record);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\nprintf '%s\\n' \"$1\" >> '" + record + "'\n");
+            Process.Start("chmod", "+x '" + Path.Combine(bin, "xdg-open") + "'").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            if (!path.StartsWith(bin + ":")) Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            open();
+            for (int i = 0; i < 200 && (!File.Exists(record) || File.ReadAllLines(record).Length < count); i++) Pump(2);
+            return File.Exists(record) ? File.ReadAllLines(record).OrderBy(l => l).ToArray() : new string[0];
+        }
+
         public static string Read(string path)
         {
             using (RichTextBox rt = new RichTextBox())

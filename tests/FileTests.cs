@@ -148,6 +148,26 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
+        public void J19_AFileIsOpenedExternallyFromBothMenusAndByDoubleClickButAFolderIsNot()
+        {
+            App.Clean();
+            string doc = App.Doc("A/a.rtf", "alpha");
+            using (App app = new App())
+            {
+                string[] opened = App.Opened(3, () =>
+                {
+                    app.Select("A");
+                    App.Raise(app.Tree, "OnDoubleClick");
+                    app.Select("A/a.rtf");
+                    app.Click("外部程序打开文件ToolStripMenuItem");
+                    app.Click("外部程序打开文件ToolStripMenuItem1");
+                    App.Raise(app.Tree, "OnDoubleClick");
+                });
+                Assert.Equal(new[] { doc, doc, doc }, opened);
+            }
+        }
+
+        [Fact]
         public void J13_RecentFilesAreKeptAcrossStartsAndReopenOrReportAMissingFile()
         {
             App.Clean();

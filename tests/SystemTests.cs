@@ -154,7 +154,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J20_TheUpgradeCheckComparesVersionsAndReportsAnUnreadableAddress()
+        public void J20_TheUpgradeCheckComparesVersionsAndReportsAnUnreadableAddressAndTheWebPagesOpen()
         {
             string update = Path.Combine(App.Dir, "update.xml");
             File.WriteAllText(update, "<Update><Info><Version>1.0.0.0</Version><Url>http://127.0.0.1:8000/</Url></Info></Update>");
@@ -162,8 +162,14 @@ namespace HR.Win.WorkDay.Documents.Tests
             App.Clean("UpdateUrl=" + stub);
             using (App app = new App())
             {
-                app.Reply(DialogResult.No);
-                app.Click("在线升级ToolStripMenuItem");
+                string[] opened = App.Opened(3, () =>
+                {
+                    app.Reply(DialogResult.Yes);
+                    app.Click("在线升级ToolStripMenuItem");
+                    app.Click("作者主页ToolStripMenuItem");
+                    app.Click("一网打尽下载吧ToolStripMenuItem");
+                });
+                Assert.Equal(new[] { "http://127.0.0.1:8000/", "http://www.author-homepage.example", "http://www.xzbwww.com" }, opened);
                 App.Settings("UpdateUrl=" + update);
                 app.Click("在线升级ToolStripMenuItem");
                 App.Settings("UpdateUrl=" + Path.Combine(App.Dir, "missing.xml"));
