@@ -60,6 +60,7 @@ namespace HR.Win.WorkDay.Documents
             // The welcome tab from the designer stays visible while loading. It is removed here,
             // last, so the tab control is empty once the form is ready.
             tabControl1.TabPages.Remove(tabPage1);
+            ToolStrip1.PerformLayout();
         }
 
         /// <summary>
@@ -498,9 +499,9 @@ namespace HR.Win.WorkDay.Documents
 
                 for (int i = 0; i < this.tabControl1.TabPages.Count; i++)
                 {
-                    // Tags are compared by reference. A tab's Tag is the same string object as its
-                    // node's Tag (set below), so this finds the tab opened from this node.
-                    if (tabControl1.TabPages[i].Tag == e.Node.Tag)
+                    // Paths are compared by value, so a reloaded tree's node still finds its tab. The
+                    // welcome tab, still there at load, has no Tag.
+                    if (e.Node.Tag.Equals(tabControl1.TabPages[i].Tag))
                     {
                         tabControl1.SelectedTab = tabControl1.TabPages[i];
                         // The window title is the node text followed by the product name.
@@ -1023,6 +1024,9 @@ namespace HR.Win.WorkDay.Documents
             try
             {
                 RichTextBox richTextBox = HRCls.GetRichTextBox(tabControl1.SelectedTab);
+                // Under Mono a selection made by mouse or keys gives the caret's font until its length
+                // is set in code, so the length is set to itself first.
+                richTextBox.SelectionLength = richTextBox.SelectionLength;
                 // A mixed-font selection gives a null SelectionFont. In that case nothing is
                 // changed.
                 if (richTextBox.SelectionFont != null)
@@ -1777,13 +1781,12 @@ namespace HR.Win.WorkDay.Documents
                             // Only the last segment is swapped, and the extension stays.
                             string NewFile = treeView1.SelectedNode.Tag.ToString().Substring(0, treeView1.SelectedNode.Tag.ToString().LastIndexOf("\\") + 1) + fd.textFileName.Text + ".rtf";
                             System.IO.File.Move(treeView1.SelectedNode.Tag.ToString(), NewFile);
+                            HRCls.FindFileOpen(treeView1.SelectedNode.Tag.ToString(), tabControl1);
 
                             // The node's Tag and Text are updated in place. The tree is not
                             // rebuilt for a file rename.
                             treeView1.SelectedNode.Tag = NewFile;
                             treeView1.SelectedNode.Text = fd.textFileName.Text;
-
-                            tabControl1.TabPages.Remove(tabControl1.SelectedTab);  
                         }
                     }
                     catch (Exception error)
@@ -1936,10 +1939,13 @@ namespace HR.Win.WorkDay.Documents
                 tab.ImageIndex = 3;
                 tab.Tag = FilePath;
                 tabControl1.TabPages.Add(tab);
-                // A tab opened from search gets no selection or text-change handler and is not
-                // added to the recent list.
+                // A tab opened from search gets the same handlers as one opened from the tree, and
+                // is added to the recent list.
                 HRCls.AddRichTextBoxToPage(tab, FilePath, 自动换行ToolStripMenuItem.Checked, contextMenuStrip2);
                 tabControl1.SelectedTab = tab;
+                HRCls.GetRichTextBox(tab).SelectionChanged += new EventHandler(RTB_SelectionChanged);
+                HRCls.GetRichTextBox(tab).TextChanged += new EventHandler(RTB_TextChanged);
+                WriteHistory(FilePath);
                 this.Text = tab.Text + "-［HR华软文档管理系统］";
                 // Now that it is open, the match is selected in it as in an open one.
                 FindOpenPage(FilePath, Start, SelectStr);
@@ -2037,6 +2043,7 @@ namespace HR.Win.WorkDay.Documents
                     this.文本左对齐ToolStripMenuItem.Enabled = true;
                     this.文本居中ToolStripMenuItem.Enabled = true;
                     this.文本右对齐ToolStripMenuItem.Enabled = true;
+                    this.设置语言集ToolStripMenuItem.Enabled = true;
                     //视图           
                     this.设置自动滚屏ToolStripMenuItem.Enabled = true;
                     this.放大视图ToolStripMenuItem.Enabled = true;
@@ -2299,6 +2306,7 @@ namespace HR.Win.WorkDay.Documents
                     this.文本右对齐ToolStripMenuItem.Enabled = false;
                     this.保护选定文本ToolStripMenuItem.Enabled = false;
                     this.取消选定文本保护ToolStripMenuItem.Enabled = false;
+                    this.设置语言集ToolStripMenuItem.Enabled = false;
                     //视图
                     this.设置自动滚屏ToolStripMenuItem.Enabled = false;
                     this.放大视图ToolStripMenuItem.Enabled = false;

@@ -26,6 +26,8 @@ namespace HR.Win.WorkDay.Documents
         /// </summary>
         public static void LoadToTreeView(TreeView tree, string root)
         {
+            // Mono keeps a nested selected node after Clear, so the selection is cleared as well.
+            tree.SelectedNode = null;
             tree.Nodes.Clear();
             AddNodes(tree.Nodes, root);
         }

@@ -34,6 +34,10 @@ namespace HR.Win.WorkDay.Documents.Tests
                 App.Doc("A/d.rtf", "delta");
                 app.Click("刷新文件列表ToolStripMenuItem1");
                 Assert.NotNull(app.Node("A/d.rtf"));
+                // A reloaded node still finds its open tab.
+                app.Select("A/b.rtf");
+                Assert.Equal("b", app.Tabs.SelectedTab.Text);
+                Assert.Equal(2, app.Tabs.TabCount);
             }
         }
 
@@ -55,6 +59,13 @@ namespace HR.Win.WorkDay.Documents.Tests
                 app.Click("新建文件夹ToolStripMenuItem1");
                 Assert.True(Directory.Exists(Path.Combine(App.Root, "根目录")));
                 Assert.Null(app.Node("根目录").Parent);
+
+                // A reload leaves no selection, so the next folder goes to the root.
+                app.Select("A/子目录");
+                app.Click("刷新文件列表ToolStripMenuItem1");
+                app.Name("顶层");
+                app.Click("新建文件夹ToolStripMenuItem1");
+                Assert.True(Directory.Exists(Path.Combine(App.Root, "顶层")));
 
                 int folders = Directory.GetDirectories(App.Root, "*", SearchOption.AllDirectories).Length;
                 app.Answer<Form_Dialog>(d =>
@@ -79,6 +90,7 @@ namespace HR.Win.WorkDay.Documents.Tests
             {
                 app.Select("A");
                 app.Name("笔记");
+                Assert.False(app.Get<ToolStripComboBox>("ToolStripComboBox2").Control.Bounds.IntersectsWith(app.Get<ToolStripItem>("toolStripButton18").Bounds));
                 app.Click("toolStripButton18");
                 string path = Path.Combine(App.Root, "A", "笔记.rtf");
                 Assert.StartsWith("{\\rtf", File.ReadAllText(path));
@@ -131,9 +143,13 @@ namespace HR.Win.WorkDay.Documents.Tests
             App.Doc("资料/资料/x.rtf", "x");
             using (App app = new App())
             {
+                app.Select("资料/资料/x.rtf");
                 app.Select("报告/报告.rtf");
+                // The tab on screen is another document's; the renamed file's own tab closes.
+                app.Tabs.SelectedIndex = 0;
                 app.Name("总结");
                 app.Click("重命名文件文件夹ToolStripMenuItem");
+                Assert.Equal(new[] { "x" }, app.TabTexts);
                 Assert.False(File.Exists(file));
                 Assert.Equal("report", App.Read(Path.Combine(App.Root, "报告", "总结.rtf")).TrimEnd());
                 Assert.Equal("总结", app.Node("报告/总结.rtf").Text);

@@ -41,6 +41,12 @@ namespace HR.Win.WorkDay.Documents.Tests
                 Assert.Equal(new[] { "a", "b" }, app.TabTexts);
                 foreach (TabPage tab in app.Tabs.TabPages)
                     Assert.Equal("needle", HRCls.GetRichTextBox(tab).SelectedText);
+                // The opened hit can be saved and is recorded as a recent file.
+                app.Tabs.SelectedIndex = 1;
+                app.Box.SelectedText = "pin";
+                App.Pump();
+                Assert.True(app.Menu("保存SToolStripMenuItem").Enabled);
+                Assert.Contains("A\\B\\b.rtf", app.Items("最近的文件ToolStripMenuItem"));
 
                 Assert.Equal(0, Search(app, "", false));
                 Assert.Contains("请输入要查找的内容！", app.Messages);

@@ -52,6 +52,7 @@ namespace HR.Win.WorkDay.Documents.Tests
             File.WriteAllText(SystemPath("LanguageSkins/Gone.xml"), "<LanguageSkins />");
             using (App app = new App())
             {
+                Assert.False(app.Menu("设置语言集ToolStripMenuItem").Enabled);
                 app.Select("A/a.rtf");
                 RichTextBox box = app.Box;
                 box.Select(2, 1);
