@@ -353,7 +353,7 @@ namespace HR.Win.WorkDay.Documents
             // 重命名文件文件夹ToolStripMenuItem
             // 
             this.重命名文件文件夹ToolStripMenuItem.Name = "重命名文件文件夹ToolStripMenuItem";
-            this.重命名文件文件夹ToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.R)));
+            this.重命名文件文件夹ToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F2;
             this.重命名文件文件夹ToolStripMenuItem.Size = new System.Drawing.Size(213, 22);
             this.重命名文件文件夹ToolStripMenuItem.Text = "重命名文件/文件夹";
             this.重命名文件文件夹ToolStripMenuItem.Click += new System.EventHandler(this.重命名文件文件夹ToolStripMenuItem_Click);

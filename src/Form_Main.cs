@@ -337,9 +337,9 @@ namespace HR.Win.WorkDay.Documents
                     else
                     { ds.Tables[0].Rows[0]["AutoLine"] = "False"; }
 
-                    // Reading SelectedNode.Tag throws when no node is selected. That lands in the
-                    // catch below, so no setting is written on that exit.
-                    ds.Tables[0].Rows[0]["AgoOpen"] = treeView1.SelectedNode.Tag.ToString();
+                    // With no node selected, the stored node is kept and the rest is still written.
+                    if (treeView1.SelectedNode != null)
+                    { ds.Tables[0].Rows[0]["AgoOpen"] = treeView1.SelectedNode.Tag.ToString(); }
                     //皮肤
                     ToolStripMenuItem toolstrip;
                     // The skin is found from whichever menu item ChangeSkin last checked. If none
@@ -390,6 +390,12 @@ namespace HR.Win.WorkDay.Documents
             //打开的文件
 
             RichTextBox rt = HRCls.GetRichTextBox(tabControl1.SelectedTab);
+            // With no document open, for example after its file was renamed, there is nothing to
+            // colour.
+            if (rt == null)
+            {
+                return;
+            }
 
             //开始判断
             try
@@ -412,8 +418,8 @@ namespace HR.Win.WorkDay.Documents
                 // it makes would rerun SetControl("RICH").
                 rt.SelectionChanged -= new EventHandler(RTB_SelectionChanged);
                 c.AutoCheckAllLines(rt, XmlPath, sender.ToString());
-                // The handler is attached again only on success. If AutoCheckAllLines throws, the
-                // catch below does not reattach it.
+                // The handler is attached again here, or in the catch below if AutoCheckAllLines
+                // throws.
                 rt.SelectionChanged += new EventHandler(RTB_SelectionChanged);
                 
                 this.Cursor = Cursors.Default;
@@ -423,6 +429,7 @@ namespace HR.Win.WorkDay.Documents
             catch(Exception error)
             {
                 MessageBox.Show("系统在设置语言集时出错：" + error.Message);
+                rt.SelectionChanged += new EventHandler(RTB_SelectionChanged);
                 // Both cursors are reset here as well, because the normal reset is skipped when an
                 // exception occurs.
                 rt.Cursor = Cursors.Default;
@@ -473,9 +480,8 @@ namespace HR.Win.WorkDay.Documents
         /// </summary>
         private void treeView1_Click(object sender, EventArgs e)
         {
-            // Any path containing "rtf" anywhere, including in a folder name, is treated as a
-            // document node.
-            if (treeView1.SelectedNode != null && treeView1.SelectedNode.Tag.ToString().IndexOf("rtf") > -1)
+            // A path ending in ".rtf" is a document node. A folder with "rtf" in its name is not.
+            if (treeView1.SelectedNode != null && treeView1.SelectedNode.Tag.ToString().EndsWith(".rtf"))
             {
                 SetControl("FILE");
                 SetControl("RICH");
@@ -491,9 +497,9 @@ namespace HR.Win.WorkDay.Documents
         /// </summary>
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            // This is the same "rtf" substring test as in treeView1_Click. It decides between
+            // This is the same ".rtf" ending test as in treeView1_Click. It decides between
             // opening a document and showing the folder tools.
-            if (e.Node != null && e.Node.Tag.ToString().IndexOf("rtf") > -1)
+            if (e.Node != null && e.Node.Tag.ToString().EndsWith(".rtf"))
             {
                 //打开文档可用工具
 
@@ -970,8 +976,9 @@ namespace HR.Win.WorkDay.Documents
             {
                 设置自动滚屏ToolStripMenuItem.Checked = false;
                 richTextBox = HRCls.GetRichTextBox(tabControl1.SelectedTab);
-                // Turning scrolling off moves the caret to the last character.
-                richTextBox.SelectionStart = richTextBox.TextLength - 1;
+                // Turning scrolling off moves the caret to the last character, or to the start of an
+                // empty document.
+                richTextBox.SelectionStart = Math.Max(richTextBox.TextLength - 1, 0);
             }
             else
             {
@@ -1530,6 +1537,16 @@ namespace HR.Win.WorkDay.Documents
                 // The new file goes under the selected node, which must be a folder. SetControl
                 // disables this command in the file and startup states.
                 string FileFullName = treeView1.SelectedNode.Tag.ToString() + "\\" + fd.textFileName.Text + ".rtf";
+                // An existing document of that name is not overwritten.
+                if (System.IO.File.Exists(FileFullName))
+                {
+                    MessageBox.Show("文件［" + fd.textFileName.Text + "］已经存在！",
+                        "系统提示",
+                        MessageBoxButtons.OK,
+                        MessageBoxIcon.Warning);
+                    rt.Dispose();
+                    return;
+                }
                 // An empty box is saved at once, so the file exists on disk before it is opened.
                 rt.SaveFile(FileFullName, RichTextBoxStreamType.RichText);
                 rt.Dispose();
@@ -1816,9 +1833,8 @@ namespace HR.Win.WorkDay.Documents
         /// </summary>
         private void treeView1_DoubleClick(object sender, EventArgs e)
         {
-            // ".rtf" must appear after the first character of the path. Folder nodes without it do
-            // nothing on double-click.
-            if (treeView1.SelectedNode.Tag.ToString().IndexOf(".rtf") > 0)
+            // Only a path ending in ".rtf" is opened. Folder nodes do nothing on double-click.
+            if (treeView1.SelectedNode.Tag.ToString().EndsWith(".rtf"))
             {
                 HRCls.StartShell(treeView1.SelectedNode.Tag.ToString());
 

@@ -98,6 +98,11 @@ namespace HR.Win.WorkDay.Documents
         /// </summary>
         public static RichTextBox GetRichTextBox(TabPage tab)
         {
+            // With no page selected there is no document either.
+            if (tab == null)
+            {
+                return null;
+            }
             foreach (Control con in tab.Controls)
             {
                 if (con.Tag == tab.Tag)

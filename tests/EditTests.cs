@@ -1,6 +1,8 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -34,6 +36,14 @@ namespace HR.Win.WorkDay.Documents.Tests
             App.Raise(app.Box, "OnSelectionChanged");
         }
 
+        /// <summary>Presses a shortcut in the document as the keyboard does.</summary>
+        static void Key(App app, Keys keys)
+        {
+            Message m = Message.Create(app.Box.Handle, 0x100, (IntPtr)(keys & Keys.KeyCode), IntPtr.Zero);
+            typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app.Box, new object[] { m, keys });
+            App.Pump();
+        }
+
         [Fact]
         public void J5_EditCommandsActOnTheDocumentAndEnableWithSelectionAndChanges()
         {
@@ -46,6 +56,11 @@ namespace HR.Win.WorkDay.Documents.Tests
                 app.Click("ToolStripButton6");
                 Assert.Equal("alpha", app.Box.Text.TrimEnd());
                 app.Click("恢复ToolStripMenuItem");
+                Assert.Equal("alpha beta", app.Box.Text.TrimEnd());
+                // Ctrl+R is redo, as its button tells, and not rename.
+                app.Click("ToolStripButton6");
+                app.Answer<Form_Dialog>(d => App.Get<Button>(d, "button2").PerformClick());
+                Key(app, Keys.Control | Keys.R);
                 Assert.Equal("alpha beta", app.Box.Text.TrimEnd());
 
                 Assert.False(app.Menu("剪切ToolStripMenuItem").Enabled);

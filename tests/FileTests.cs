@@ -85,7 +85,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         public void J4_NewFileIsWrittenAsRtfInTheFolderAndOpensInATab()
         {
             App.Clean();
-            Directory.CreateDirectory(Path.Combine(App.Root, "A"));
+            string old = App.Doc("A/旧.rtf", "kept");
             using (App app = new App())
             {
                 app.Select("A");
@@ -97,6 +97,14 @@ namespace HR.Win.WorkDay.Documents.Tests
                 Assert.Same(app.Node("A"), app.Node("A/笔记.rtf").Parent);
                 Assert.Equal(new[] { "笔记" }, app.TabTexts);
                 Assert.Contains("A\\笔记.rtf", app.Items("最近的文件ToolStripMenuItem"));
+
+                // An existing document is not overwritten by a new one of its name.
+                app.Select("A");
+                app.Name("旧");
+                app.Click("toolStripButton18");
+                Assert.Contains("文件［旧］已经存在！", app.Messages);
+                Assert.Equal("kept", App.Read(old).TrimEnd());
+                Assert.Equal(new[] { "笔记" }, app.TabTexts);
             }
         }
 

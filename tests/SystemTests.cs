@@ -73,6 +73,13 @@ namespace HR.Win.WorkDay.Documents.Tests
                 File.Delete(SystemPath("LanguageSkins/Gone.xml"));
                 ClickItem(app, "设置语言集ToolStripMenuItem", "Gone");
                 Assert.StartsWith("系统在设置语言集时出错：", app.Messages.Single());
+
+                // Once a rename has closed the document's tab, there is nothing to colour.
+                app.Name("b");
+                app.Click("重命名文件文件夹ToolStripMenuItem");
+                ClickItem(app, "设置语言集ToolStripMenuItem", "CSharp");
+                Assert.Empty(app.Tabs.TabPages);
+                Assert.Single(app.Messages);
             }
         }
 
