@@ -279,12 +279,9 @@ namespace HR.Win.WorkDay.Documents
                 // matches, the skin engine stays inactive.
                 if (toolstrip.Text == Skin)
                 {
-                    Object s;
-                    EventArgs e=null; 
                     // A plain string is passed as sender because ChangeSkin only uses
                     // sender.ToString(). The EventArgs are not read.
-                    s = toolstrip.Text;
-                    ChangeSkin(s, e);
+                    ChangeSkin(toolstrip.Text, null);
                 }
             }
         }
@@ -2413,7 +2410,7 @@ namespace HR.Win.WorkDay.Documents
                     {
                         HRCls.GetRichTextBox(tabControl1.SelectedTab).SelectionFont =
                            new System.Drawing.Font(HRCls.GetRichTextBox(tabControl1.SelectedTab).SelectionFont.Name, 
-                               (float)Convert.ToInt16(ToolStripComboBox1.SelectedItem));
+                               Convert.ToInt16(ToolStripComboBox1.SelectedItem));
                     }
                 }
                 
