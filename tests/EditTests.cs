@@ -45,7 +45,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J5_EditCommandsActOnTheDocumentAndEnableWithSelectionAndChanges()
+        public void EditCommandsActOnTheDocumentAndEnableWithSelectionAndChanges()
         {
             using (App app = Open("alpha"))
             {
@@ -84,7 +84,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J6_FormatCommandsChangeTheSelection()
+        public void FormatCommandsChangeTheSelection()
         {
             using (App app = Open("alpha beta"))
             {
@@ -125,7 +125,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J7_SaveWritesTheDocumentSaveAllEveryChangedOneAndSaveAsACopy()
+        public void SaveWritesTheDocumentSaveAllEveryChangedOneAndSaveAsACopy()
         {
             using (App app = Open("alpha", "b"))
             {
@@ -157,7 +157,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J8_TabsCloseAskingToSaveChangesAndExitWritesTheSettings()
+        public void TabsCloseAskingToSaveChangesAndExitWritesTheSettings()
         {
             using (App app = Open("alpha", "b", "c", "d"))
             {
@@ -193,7 +193,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J11_FindNextReplaceAndReplaceAllAndAnEmptyTextIsRefused()
+        public void FindNextReplaceAndReplaceAllAndAnEmptyTextIsRefused()
         {
             using (App app = Open("one two one two one"))
             {
@@ -232,7 +232,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J14_ViewHidesTheListZoomsAndShowsTheDocumentFullScreen()
+        public void ViewHidesTheListZoomsAndShowsTheDocumentFullScreen()
         {
             using (App app = Open("alpha"))
             {
@@ -272,7 +272,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J14_AutoScrollMovesDownUntilTheEndOrUntilItIsTurnedOff()
+        public void AutoScrollMovesDownUntilTheEndOrUntilItIsTurnedOff()
         {
             using (App app = Open(string.Join("\n", Enumerable.Range(1, 40).Select(i => "line " + i))))
             {

@@ -9,7 +9,7 @@ namespace HR.Win.WorkDay.Documents.Tests
     public class FileTests
     {
         [Fact]
-        public void J2_FileNodesOpenInTabsUpToMaxFileAndTheTreeExpandsCollapsesAndReloads()
+        public void FileNodesOpenInTabsUpToMaxFileAndTheTreeExpandsCollapsesAndReloads()
         {
             App.Clean("MaxFile=2");
             App.Doc("A/a.rtf", "alpha");
@@ -42,7 +42,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J3_NewFolderGoesUnderTheSelectionOrAtTheRootAndAnEmptyNameIsRefused()
+        public void NewFolderGoesUnderTheSelectionOrAtTheRootAndAnEmptyNameIsRefused()
         {
             App.Clean();
             Directory.CreateDirectory(Path.Combine(App.Root, "A"));
@@ -82,7 +82,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J4_NewFileIsWrittenAsRtfInTheFolderAndOpensInATab()
+        public void NewFileIsWrittenAsRtfInTheFolderAndOpensInATab()
         {
             App.Clean();
             string old = App.Doc("A/旧.rtf", "kept");
@@ -109,7 +109,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J9_DeletedFileAndFolderLeaveDiskTreeAndTabs()
+        public void DeletedFileAndFolderLeaveDiskTreeAndTabs()
         {
             App.Clean();
             string a = App.Doc("A/a.rtf", "alpha");
@@ -143,7 +143,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J10_RenameChangesOnlyTheLastSegmentOfFileAndFolder()
+        public void RenameChangesOnlyTheLastSegmentOfFileAndFolder()
         {
             App.Clean();
             // Each name also stands higher in its path.
@@ -172,7 +172,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J19_AFileIsOpenedExternallyFromBothMenusAndByDoubleClickButAFolderIsNot()
+        public void AFileIsOpenedExternallyFromBothMenusAndByDoubleClickButAFolderIsNot()
         {
             App.Clean();
             string doc = App.Doc("A/a.rtf", "alpha");
@@ -192,7 +192,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J13_RecentFilesAreKeptAcrossStartsAndReopenOrReportAMissingFile()
+        public void RecentFilesAreKeptAcrossStartsAndReopenOrReportAMissingFile()
         {
             App.Clean();
             App.Doc("A/a.rtf", "alpha");
@@ -215,7 +215,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J13_TheRecentListKeepsTheTenNewest()
+        public void TheRecentListKeepsTheTenNewest()
         {
             App.Clean();
             for (int i = 0; i < 11; i++) App.Doc("A/f" + i + ".rtf", "text");

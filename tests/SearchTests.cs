@@ -26,7 +26,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J12_HitsInOpenAndClosedDocumentsOpenWithTheMatchSelected()
+        public void HitsInOpenAndClosedDocumentsOpenWithTheMatchSelected()
         {
             App.Clean();
             App.Doc("A/a.rtf", "the needle is here");
@@ -56,7 +56,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J12_AHitPastOffset32767OpensWithTheMatchSelected()
+        public void AHitPastOffset32767OpensWithTheMatchSelected()
         {
             App.Clean();
             App.Doc("A/a.rtf", "short");

@@ -7,7 +7,7 @@ namespace HR.Win.WorkDay.Documents.Tests
     public class StartTests
     {
         [Fact]
-        public void J1_StartLoadsTreeMenusRecentFilesAndReopensTheLastFile()
+        public void StartLoadsTreeMenusRecentFilesAndReopensTheLastFile()
         {
             App.Clean("AgoOpen=" + App.Tag("资料A/a.rtf"), "AgoList=资料A\\a.rtf$资料A\\b.rtf");
             App.Doc("资料A/a.rtf", "alpha");

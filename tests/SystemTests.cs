@@ -22,7 +22,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J15_AChosenSkinIsCheckedAppliedAndReappliedAtTheNextStart()
+        public void AChosenSkinIsCheckedAppliedAndReappliedAtTheNextStart()
         {
             App.Clean();
             File.WriteAllText(SystemPath("Skin/Blue.HR"), "");
@@ -45,7 +45,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J16_ALanguageColoursItsKeywordsAndAMissingFileIsReported()
+        public void ALanguageColoursItsKeywordsAndAMissingFileIsReported()
         {
             App.Clean();
             App.Doc("A/a.rtf", "public class Foo\nclassic class");
@@ -84,7 +84,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J17_ToolsAreListedAtStartRunAndAddedOrRemovedInTheList()
+        public void ToolsAreListedAtStartRunAndAddedOrRemovedInTheList()
         {
             App.Clean();
             string ran = Path.Combine(App.Dir, "tool.ran");
@@ -126,7 +126,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J18_SettingsSaveTheDefaultFontAndTheCapUsedFromTheNextStart()
+        public void SettingsSaveTheDefaultFontAndTheCapUsedFromTheNextStart()
         {
             App.Clean();
             App.Doc("A/a.rtf", "alpha");
@@ -162,7 +162,7 @@ namespace HR.Win.WorkDay.Documents.Tests
         }
 
         [Fact]
-        public void J20_TheUpgradeCheckComparesVersionsAndReportsAnUnreadableAddressAndTheWebPagesOpen()
+        public void TheUpgradeCheckComparesVersionsAndReportsAnUnreadableAddressAndTheWebPagesOpen()
         {
             string update = Path.Combine(App.Dir, "update.xml");
             File.WriteAllText(update, "<Update><Info><Version>1.0.0.0</Version><Url>http://127.0.0.1:8000/</Url></Info></Update>");
